@@ -27,3 +27,15 @@ public interface IT4MVCActionResult
     string Controller { get; set; }
     System.Web.Routing.RouteValueDictionary RouteValueDictionary { get; set; }
 }
+
+namespace System.Web.Mvc
+{
+    public static class T4Extensions
+    {
+        // The path that comes in starts with ~/ and is looked up in the site, which exists only under ASP.NET's hosting
+        public static bool FileExists(string virtualPath)
+        {
+            return System.Web.Hosting.HostingEnvironment.IsHosted && System.IO.File.Exists(System.Web.Hosting.HostingEnvironment.MapPath(virtualPath));
+        }
+    }
+}
