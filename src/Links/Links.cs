@@ -8,11 +8,11 @@ namespace Links
         
         public static string Url()
         {
-            return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+            return T4MVCHelpers.ProcessVirtualPath(URLPATH);
         }
         public static string Url(string fileName)
         {
-            return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+            return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
         }
         public static readonly string Site_css = Url("Site.css");
         
@@ -24,11 +24,11 @@ namespace Links
             
             public static string Url()
             {
-                return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                return T4MVCHelpers.ProcessVirtualPath(URLPATH);
             }
             public static string Url(string fileName)
             {
-                return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
             }
             public static readonly string bootstrap_theme_css = Url("bootstrap-theme.css");
             public static readonly string bootstrap_theme_min_css = Url("bootstrap-theme.min.css");
@@ -44,11 +44,11 @@ namespace Links
             
             public static string Url()
             {
-                return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                return T4MVCHelpers.ProcessVirtualPath(URLPATH);
             }
             public static string Url(string fileName)
             {
-                return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
             }
             public static readonly string glyphicons_halflings_regular_eot = Url("glyphicons-halflings-regular.eot");
             public static readonly string glyphicons_halflings_regular_svg = Url("glyphicons-halflings-regular.svg");
@@ -64,11 +64,11 @@ namespace Links
             
             public static string Url()
             {
-                return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                return T4MVCHelpers.ProcessVirtualPath(URLPATH);
             }
             public static string Url(string fileName)
             {
-                return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -79,11 +79,11 @@ namespace Links
                 
                 public static string Url()
                 {
-                    return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                    return T4MVCHelpers.ProcessVirtualPath(URLPATH);
                 }
                 public static string Url(string fileName)
                 {
-                    return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                    return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
                 }
                 public static readonly string kendo_black_min_css = Url("kendo.black.min.css");
                 public static readonly string kendo_blueopal_min_css = Url("kendo.blueopal.min.css");
@@ -129,11 +129,11 @@ namespace Links
                     
                     public static string Url()
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH);
                     }
                     public static string Url(string fileName)
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
                     }
                     public static readonly string editor_png = Url("editor.png");
                     public static readonly string imagebrowser_png = Url("imagebrowser.png");
@@ -154,11 +154,11 @@ namespace Links
                     
                     public static string Url()
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH);
                     }
                     public static string Url(string fileName)
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
                     }
                     public static readonly string editor_png = Url("editor.png");
                     public static readonly string imagebrowser_png = Url("imagebrowser.png");
@@ -179,11 +179,11 @@ namespace Links
                     
                     public static string Url()
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH);
                     }
                     public static string Url(string fileName)
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
                     }
                     public static readonly string editor_png = Url("editor.png");
                     public static readonly string imagebrowser_png = Url("imagebrowser.png");
@@ -204,11 +204,11 @@ namespace Links
                     
                     public static string Url()
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH);
                     }
                     public static string Url(string fileName)
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
                     }
                     public static readonly string editor_png = Url("editor.png");
                     public static readonly string imagebrowser_png = Url("imagebrowser.png");
@@ -229,11 +229,11 @@ namespace Links
                     
                     public static string Url()
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH);
                     }
                     public static string Url(string fileName)
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
                     }
                     public static readonly string editor_png = Url("editor.png");
                     public static readonly string imagebrowser_png = Url("imagebrowser.png");
@@ -254,11 +254,11 @@ namespace Links
                     
                     public static string Url()
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH);
                     }
                     public static string Url(string fileName)
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
                     }
                     public static readonly string editor_png = Url("editor.png");
                     public static readonly string imagebrowser_png = Url("imagebrowser.png");
@@ -279,11 +279,11 @@ namespace Links
                     
                     public static string Url()
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH);
                     }
                     public static string Url(string fileName)
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
                     }
                     public static readonly string back_png = Url("back.png");
                     public static readonly string kendoui_ttf = Url("kendoui.ttf");
@@ -300,11 +300,11 @@ namespace Links
                     
                     public static string Url()
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH);
                     }
                     public static string Url(string fileName)
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
                     }
                     public static readonly string editor_png = Url("editor.png");
                     public static readonly string imagebrowser_png = Url("imagebrowser.png");
@@ -325,11 +325,11 @@ namespace Links
                     
                     public static string Url()
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH);
                     }
                     public static string Url(string fileName)
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
                     }
                     public static readonly string editor_png = Url("editor.png");
                     public static readonly string imagebrowser_png = Url("imagebrowser.png");
@@ -350,11 +350,11 @@ namespace Links
                     
                     public static string Url()
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH);
                     }
                     public static string Url(string fileName)
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
                     }
                     public static readonly string editor_png = Url("editor.png");
                     public static readonly string imagebrowser_png = Url("imagebrowser.png");
@@ -375,11 +375,11 @@ namespace Links
                     
                     public static string Url()
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH);
                     }
                     public static string Url(string fileName)
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
                     }
                     public static readonly string editor_png = Url("editor.png");
                     public static readonly string imagebrowser_png = Url("imagebrowser.png");
@@ -400,11 +400,11 @@ namespace Links
                     
                     public static string Url()
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH);
                     }
                     public static string Url(string fileName)
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
                     }
                     public static readonly string brushed_metal_png = Url("brushed-metal.png");
                     public static readonly string dots1_png = Url("dots1.png");
@@ -446,11 +446,11 @@ namespace Links
                     
                     public static string Url()
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH);
                     }
                     public static string Url(string fileName)
                     {
-                        return T4MVCHelpers.ProcessVirtualPath.Invoke(URLPATH + "/" + fileName);
+                        return T4MVCHelpers.ProcessVirtualPath(URLPATH + "/" + fileName);
                     }
                     public static readonly string editor_png = Url("editor.png");
                     public static readonly string imagebrowser_png = Url("imagebrowser.png");
