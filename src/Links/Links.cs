@@ -471,8 +471,7 @@ internal static class T4MVCHelpers
     static string ProcessVirtualPathDefault(string virtualPath)
     {
         // The path that comes in starts with ~/
-        string result = System.Web.VirtualPathUtility.ToAbsolute(virtualPath);
-        return result;
+        return System.Web.VirtualPathUtility.ToAbsolute(virtualPath);
     }
     
     public static bool IsProduction()
